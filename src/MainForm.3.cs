@@ -87,9 +87,8 @@ namespace Obsatec
 					// pressed.
 					return;
 				}
-				// Conversions.ToInteger throws if the text cannot be read as a number, so nothing
-				// below runs in that case.
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_LaterMsg2Txt.Text);
+				// 数値3 holds the text's length, the same length that Array_To_String is given below.
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_LaterMsg2Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -102,9 +101,9 @@ namespace Obsatec
 					Array.Clear(uni, 0, uni.Length);
 
 					// Row lineCnt starts at character lineCnt × 62. For example, row 1 starts at
-					// 1-based position 63. Rows that start past the end of the text run no passes
-					// and stay all zeros.
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_LaterMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
+					// 1-based position 63. Each row takes at most 62 characters; rows that start
+					// past the end of the text run no passes and stay all zeros.
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_LaterMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_LaterMsg2Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						// A line feed ends the current row early, and the rest of the buffer keeps
@@ -158,7 +157,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_LaterMsg1Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_LaterMsg1Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -167,7 +166,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_LaterMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_LaterMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_LaterMsg1Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -211,7 +210,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_TurnsMsg2Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_TurnsMsg2Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -220,7 +219,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_TurnsMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_TurnsMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_TurnsMsg2Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -264,7 +263,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_TurnsMsg1Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_TurnsMsg1Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -273,7 +272,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_TurnsMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_TurnsMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_TurnsMsg1Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -317,7 +316,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_StartingMsgTxt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_StartingMsgTxt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -326,7 +325,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_StartingMsgTxt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_StartingMsgTxt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_StartingMsgTxt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -370,7 +369,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_JankenMsg3Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg3Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -379,7 +378,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_JankenMsg3Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_JankenMsg3Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_JankenMsg3Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -423,7 +422,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_JankenMsg2Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg2Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -432,7 +431,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_JankenMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_JankenMsg2Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_JankenMsg2Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')
@@ -466,8 +465,8 @@ namespace Obsatec
 		//じゃんけん勝負1
 		private void WC2_JankenMsg1Txt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// Index computed as entry 47 minus one, the same value used by the hero-turn handler.
-			const sbyte objNo = 47 - 1;
+			// Slot 50 (entry 51 minus one), the first free one after the others, holds hand round 1.
+			const sbyte objNo = 51 - 1;
 
 			if (e.KeyChar == '\r') //Enterキー
 			{
@@ -476,7 +475,7 @@ namespace Obsatec
 					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
-				ExtraData.WC2[objNo].数値3 = Conversions.ToInteger(WC2_JankenMsg1Txt.Text);
+				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg1Txt.Text);
 
 				//配列を0で初期化
 				var uni = new short[62];
@@ -485,7 +484,7 @@ namespace Obsatec
 				{
 					Array.Clear(uni, 0, uni.Length);
 
-					for (sbyte cnt = 0; cnt <= Strings.Len(WC2_JankenMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
+					for (sbyte cnt = 0; cnt <= 61 && cnt <= Strings.Len(WC2_JankenMsg1Txt.Text) - lineCnt * 62 - 1; cnt++)
 					{
 						int charNo = Strings.Asc(Strings.Mid(WC2_JankenMsg1Txt.Text, lineCnt * 62 + cnt + 1, 1));
 						if (charNo == '\n')

@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Obsatec
 {
-    [DesignerGenerated()]
     public partial class MainForm : Form
     {
         internal virtual System.Windows.Forms.TextBox WC1_StartingMsgTxt { [DebuggerNonUserCode()]

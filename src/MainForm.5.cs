@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Obsatec
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainForm : System.Windows.Forms.Form
     {
 

@@ -25,6 +25,7 @@ namespace Obsatec
 		internal virtual GroupBox WC2_JankenMsg2Field { get; set; }
 		internal virtual TextBox WC2_JankenMsg2Txt { get; set; }
 		internal virtual GroupBox WC2_JankenMsg1Field { get; set; }
+		internal virtual TextBox WC2_JankenMsg1Txt { get; set; }
 		internal virtual GroupBox WC2_StartingMsgField { get; set; }
 		internal virtual TextBox WC2_StartingMsgTxt { get; set; }
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace Obsatec
 {
-	[DesignerGenerated()]
 	public partial class MainForm : System.Windows.Forms.Form
 	{
 		/// <summary>

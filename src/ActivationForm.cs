@@ -41,12 +41,13 @@ namespace Obsatec
 
 		private void OKBtn_Click(object sender, EventArgs e)
 		{
-			if (LicenseServer.IssuedKey(My.MyProject.User.Name) == null)
+			string issuedKey = LicenseServer.IssuedKey(My.MyProject.User.Name);
+			if (issuedKey == null)
 			{
 				MessageBox.Show("ライセンスサーバーが認証を拒否しました", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				DialogResult = DialogResult.Cancel;
 			}
-			else if (LicenseKeyTxt.Text == LicenseKey)
+			else if (LicenseKeyTxt.Text == issuedKey)
 			{
 				DialogResult = DialogResult.OK;
 			}

@@ -117,8 +117,8 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_LaterMsg2Txt.Text) - 1);
 
-					// ConOutChangeMarks_msg_back runs only when the comparison with "&" returns 0.
-					if (Operators.CompareString(message, "&", false) == 0)
+					// ConOutChangeMarks_msg_back runs when the row holds an "&" anywhere in it.
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -176,7 +176,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_LaterMsg1Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -229,7 +229,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_TurnsMsg2Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -282,7 +282,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_TurnsMsg1Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -335,7 +335,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_StartingMsgTxt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -388,7 +388,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_JankenMsg3Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -441,7 +441,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_JankenMsg2Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);
@@ -494,7 +494,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(WC2_JankenMsg1Txt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					Array.Clear(uni, 0, uni.Length);

@@ -192,7 +192,7 @@ namespace Obsatec
 
 					string message = Array_To_String(uni, Strings.Len(msgTxt.Text) - 1);
 
-					if (Operators.CompareString(message, "&", false) == 0)
+					if (Strings.InStr(message, "&") > 0)
 						message = ConOutChangeMarks_msg_back(message);
 
 					uni = ConvArray(message, 62);

@@ -20,7 +20,7 @@ namespace Obsatec.Tests
 			PressKey(form.WC2_StartingMsgTxt, '\r');
 
 			GameDataObject obj = form.ExtraData.WC2[43];
-			Assert.Equal("勇者よ、ｱ&Bを選べ", Row(obj, 0));
+			Assert.Equal("勇者よ、ｱ＆Bを選べ", Row(obj, 0));
 			Assert.Equal(10, obj.数値3);
 			Assert.Equal("", Row(obj, 1));
 		}
@@ -71,16 +71,13 @@ namespace Obsatec.Tests
 		}
 
 		[Fact]
-		public void LoneAmpersand_IsStoredFullWidth_OtherKeysStoreNothing()
+		public void KeysOtherThanEnter_StoreNothing()
 		{
 			MainForm form = StartedForm();
-			form.WC2_JankenMsg2Txt.Text = "&";
 			form.WC2_JankenMsg3Txt.Text = "あ";
 
-			PressKey(form.WC2_JankenMsg2Txt, '\r');
 			PressKey(form.WC2_JankenMsg3Txt, 'a');
 
-			Assert.Equal("＆", Row(form.ExtraData.WC2[45], 0));
 			Assert.Equal("", Row(form.ExtraData.WC2[44], 0));
 		}
 

@@ -728,7 +728,7 @@ namespace Obsatec
 			WC2_LaterMsg1Txt.KeyPress += WC2_LaterMsg1Txt_KeyPress;
 			WC2_LaterMsg2Txt.KeyPress += WC2_LaterMsg2Txt_KeyPress;
 
-			WC2_DummyField.Enter += WC2_DummyField_EnterEnter;
+			WC2_DummyField.Enter += WC2_DummyField_Enter;
 			WC2_MoreNoMsgField.Enter += WC2_MoreNoMsgField_Enter;
 			WC2_MoreYesMsgField.Enter += WC2_MoreYesMsgField_Enter;
 			WC2_MoreEventMsgField.Enter += WC2_MoreEventMsgField_Enter;

@@ -517,7 +517,7 @@ namespace Obsatec
 
 		//WC3で同じEditをみているため、出力インターフェイスも共有させる
 
-		private void WC2_DummyField_EnterEnter(object sender, EventArgs e)
+		private void WC2_DummyField_Enter(object sender, EventArgs e)
 		{
 			// From here on, WC2 shows the same edit screens as WC3, so each handler forwards to
 			// the WC3 one and passes the original sender and event args through unchanged.

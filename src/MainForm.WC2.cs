@@ -82,7 +82,7 @@ namespace Obsatec
 				// character count, not an encoded byte count.
 				if (Strings.Len(WC2_LaterMsg2Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					// Returning here leaves both 数値3 and 配列1 as they were before Enter was
 					// pressed.
 					return;
@@ -154,7 +154,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_LaterMsg1Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_LaterMsg1Txt.Text);
@@ -207,7 +207,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_TurnsMsg2Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_TurnsMsg2Txt.Text);
@@ -260,7 +260,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_TurnsMsg1Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_TurnsMsg1Txt.Text);
@@ -313,7 +313,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_StartingMsgTxt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_StartingMsgTxt.Text);
@@ -366,7 +366,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_JankenMsg3Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg3Txt.Text);
@@ -419,7 +419,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_JankenMsg2Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg2Txt.Text);
@@ -472,7 +472,7 @@ namespace Obsatec
 			{
 				if (Strings.Len(WC2_JankenMsg1Txt.Text) > 62 * 8) //62byte x 8行以上書かれていた場合
 				{
-					DialogResult result = MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show("文書を62byte x 8行以内に収めてください\n※1行62byteで8行目は62byte以上書かないでください", MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;
 				}
 				ExtraData.WC2[objNo].数値3 = Strings.Len(WC2_JankenMsg1Txt.Text);

@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
@@ -884,15 +883,14 @@ namespace Obsatec
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = this.Char3MsgPrev_CheckedChanged;
 				if (_Char3MsgPrev != null)
 				{
-					_Char3MsgPrev.CheckedChanged -= eventHandler;
+					_Char3MsgPrev.CheckedChanged -= Char3MsgPrev_CheckedChanged;
 				}
 				_Char3MsgPrev = value;
 				if (_Char3MsgPrev != null)
 				{
-					_Char3MsgPrev.CheckedChanged += eventHandler;
+					_Char3MsgPrev.CheckedChanged += Char3MsgPrev_CheckedChanged;
 				}
 			}
 		}
@@ -907,15 +905,14 @@ namespace Obsatec
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = this.Char2MsgPrev_CheckedChanged;
 				if (_Char2MsgPrev != null)
 				{
-					_Char2MsgPrev.CheckedChanged -= eventHandler;
+					_Char2MsgPrev.CheckedChanged -= Char2MsgPrev_CheckedChanged;
 				}
 				_Char2MsgPrev = value;
 				if (_Char2MsgPrev != null)
 				{
-					_Char2MsgPrev.CheckedChanged += eventHandler;
+					_Char2MsgPrev.CheckedChanged += Char2MsgPrev_CheckedChanged;
 				}
 			}
 		}
@@ -930,15 +927,14 @@ namespace Obsatec
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = this.Char1MsgPrev_CheckedChanged;
 				if (_Char1MsgPrev != null)
 				{
-					_Char1MsgPrev.CheckedChanged -= eventHandler;
+					_Char1MsgPrev.CheckedChanged -= Char1MsgPrev_CheckedChanged;
 				}
 				_Char1MsgPrev = value;
 				if (_Char1MsgPrev != null)
 				{
-					_Char1MsgPrev.CheckedChanged += eventHandler;
+					_Char1MsgPrev.CheckedChanged += Char1MsgPrev_CheckedChanged;
 				}
 			}
 		}

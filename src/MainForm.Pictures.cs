@@ -28,12 +28,6 @@ namespace Obsatec
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // These delegates are built fresh on every call. Removal still works because
-                // delegate equality compares the target and the method, so each one matches the
-                // handler added by an earlier call on this same form.
-                MouseEventHandler var_MouseMove = CharIntroPic_MouseMove;
-                MouseEventHandler var_MouseUp = CharIntroPic_MouseUp;
-                MouseEventHandler var_MouseDown = CharIntroPic_MouseDown;
                 // Handlers come off the outgoing control first. Otherwise the old control would
                 // keep sending mouse events into this form, and it would keep a reference to the
                 // form through the delegates.
@@ -41,9 +35,9 @@ namespace Obsatec
                 {
                     // Removing a handler that is not subscribed does nothing and does not throw,
                     // so this stays harmless even if the old control was wired some other way.
-                    _CharIntroPic.MouseMove -= var_MouseMove;
-                    _CharIntroPic.MouseUp -= var_MouseUp;
-                    _CharIntroPic.MouseDown -= var_MouseDown;
+                    _CharIntroPic.MouseMove -= CharIntroPic_MouseMove;
+                    _CharIntroPic.MouseUp -= CharIntroPic_MouseUp;
+                    _CharIntroPic.MouseDown -= CharIntroPic_MouseDown;
                 }
 
                 // If the same control is assigned again, the removal above and the additions below
@@ -55,9 +49,9 @@ namespace Obsatec
                 {
                     // The three events are independent. Their order here only has to cover the
                     // same set as the removal block, not match its sequence.
-                    _CharIntroPic.MouseMove += var_MouseMove;
-                    _CharIntroPic.MouseUp += var_MouseUp;
-                    _CharIntroPic.MouseDown += var_MouseDown;
+                    _CharIntroPic.MouseMove += CharIntroPic_MouseMove;
+                    _CharIntroPic.MouseUp += CharIntroPic_MouseUp;
+                    _CharIntroPic.MouseDown += CharIntroPic_MouseDown;
                 }
             }
         }
@@ -76,18 +70,13 @@ namespace Obsatec
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // The handlers are rebuilt per call for the same reason as in CharIntroPic:
-                // delegate equality lets these fresh instances remove the ones added earlier.
-                MouseEventHandler var_MouseMove = Char3BtnPic_MouseMove;
-                MouseEventHandler var_MouseUp = Char3BtnPic_MouseUp;
-                MouseEventHandler var_MouseDown = Char3BtnPic_MouseDown;
                 // Detaching before replacement keeps a retired button from still firing this
                 // form's handlers.
                 if (_Char3BtnPic != null)
                 {
-                    _Char3BtnPic.MouseMove -= var_MouseMove;
-                    _Char3BtnPic.MouseUp -= var_MouseUp;
-                    _Char3BtnPic.MouseDown -= var_MouseDown;
+                    _Char3BtnPic.MouseMove -= Char3BtnPic_MouseMove;
+                    _Char3BtnPic.MouseUp -= Char3BtnPic_MouseUp;
+                    _Char3BtnPic.MouseDown -= Char3BtnPic_MouseDown;
                 }
 
                 // Reassigning the same button keeps one subscription per event. Assigning null
@@ -95,9 +84,9 @@ namespace Obsatec
                 _Char3BtnPic = value;
                 if (_Char3BtnPic != null)
                 {
-                    _Char3BtnPic.MouseMove += var_MouseMove;
-                    _Char3BtnPic.MouseUp += var_MouseUp;
-                    _Char3BtnPic.MouseDown += var_MouseDown;
+                    _Char3BtnPic.MouseMove += Char3BtnPic_MouseMove;
+                    _Char3BtnPic.MouseUp += Char3BtnPic_MouseUp;
+                    _Char3BtnPic.MouseDown += Char3BtnPic_MouseDown;
                 }
             }
         }
@@ -117,25 +106,20 @@ namespace Obsatec
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // Fresh delegates per call still match earlier subscriptions because equality
-                // compares the target and the method.
-                MouseEventHandler var_MouseMove = Char2BtnPic_MouseMove;
-                MouseEventHandler var_MouseUp = Char2BtnPic_MouseUp;
-                MouseEventHandler var_MouseDown = Char2BtnPic_MouseDown;
                 if (_Char2BtnPic != null)
                 {
-                    _Char2BtnPic.MouseMove -= var_MouseMove;
-                    _Char2BtnPic.MouseUp -= var_MouseUp;
-                    _Char2BtnPic.MouseDown -= var_MouseDown;
+                    _Char2BtnPic.MouseMove -= Char2BtnPic_MouseMove;
+                    _Char2BtnPic.MouseUp -= Char2BtnPic_MouseUp;
+                    _Char2BtnPic.MouseDown -= Char2BtnPic_MouseDown;
                 }
 
                 // Null is accepted. The old button is detached and no new subscriptions are made.
                 _Char2BtnPic = value;
                 if (_Char2BtnPic != null)
                 {
-                    _Char2BtnPic.MouseMove += var_MouseMove;
-                    _Char2BtnPic.MouseUp += var_MouseUp;
-                    _Char2BtnPic.MouseDown += var_MouseDown;
+                    _Char2BtnPic.MouseMove += Char2BtnPic_MouseMove;
+                    _Char2BtnPic.MouseUp += Char2BtnPic_MouseUp;
+                    _Char2BtnPic.MouseDown += Char2BtnPic_MouseDown;
                 }
             }
         }
@@ -156,14 +140,11 @@ namespace Obsatec
             {
                 // Removal relies on delegate equality, not on keeping the earlier delegate
                 // instances.
-                MouseEventHandler var_MouseMove = Char1BtnPic_MouseMove;
-                MouseEventHandler var_MouseUp = Char1BtnPic_MouseUp;
-                MouseEventHandler var_MouseDown = Char1BtnPic_MouseDown;
                 if (_Char1BtnPic != null)
                 {
-                    _Char1BtnPic.MouseMove -= var_MouseMove;
-                    _Char1BtnPic.MouseUp -= var_MouseUp;
-                    _Char1BtnPic.MouseDown -= var_MouseDown;
+                    _Char1BtnPic.MouseMove -= Char1BtnPic_MouseMove;
+                    _Char1BtnPic.MouseUp -= Char1BtnPic_MouseUp;
+                    _Char1BtnPic.MouseDown -= Char1BtnPic_MouseDown;
                 }
 
                 // Same ordering rule as the other buttons: the old control is detached before the
@@ -171,9 +152,9 @@ namespace Obsatec
                 _Char1BtnPic = value;
                 if (_Char1BtnPic != null)
                 {
-                    _Char1BtnPic.MouseMove += var_MouseMove;
-                    _Char1BtnPic.MouseUp += var_MouseUp;
-                    _Char1BtnPic.MouseDown += var_MouseDown;
+                    _Char1BtnPic.MouseMove += Char1BtnPic_MouseMove;
+                    _Char1BtnPic.MouseUp += Char1BtnPic_MouseUp;
+                    _Char1BtnPic.MouseDown += Char1BtnPic_MouseDown;
                 }
             }
         }
